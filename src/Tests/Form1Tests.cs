@@ -24,7 +24,9 @@ namespace UUConverter.Tests
                 form.Controls["comboUnits"].Text = units;
                 ((NumericUpDown)form.Controls["textValue"]).Value = 2;
                 ((Button)form.Controls["btnConvert"]).PerformClick();
-                Assert.Equal((decimal)expected, ((NumericUpDown)form.Controls["textUnrealUnits"]).Value);
+                var unrealUnits = (NumericUpDown)form.Controls["textUnrealUnits"];
+                Assert.Equal((decimal)expected, unrealUnits.Value);
+                Assert.Equal(((decimal)expected).ToString("F3"), unrealUnits.Text);
             }
         }
 
@@ -36,7 +38,39 @@ namespace UUConverter.Tests
                 form.Controls["comboUnits"].Text = "Feet (ft)";
                 ((NumericUpDown)form.Controls["textUnrealUnits"]).Value = 210;
                 ((Button)form.Controls["btnConvert"]).PerformClick();
-                Assert.Equal(13.125m, ((NumericUpDown)form.Controls["textValue"]).Value);
+                var value = (NumericUpDown)form.Controls["textValue"];
+                Assert.Equal(13.125m, value.Value);
+                Assert.Equal(13.125m.ToString("F3"), value.Text);
+            }
+        }
+
+        [Fact]
+        public void ConvertAgainKeepsTheDirectionTheUserLastEdited()
+        {
+            using (var form = ShowForm())
+            {
+                ((NumericUpDown)form.Controls["textValue"]).Value = 2;
+                ((Button)form.Controls["btnConvert"]).PerformClick();
+                form.Controls["comboUnits"].Text = "Feet (ft)";
+                ((Button)form.Controls["btnConvert"]).PerformClick();
+                Assert.Equal(32m, ((NumericUpDown)form.Controls["textUnrealUnits"]).Value);
+            }
+        }
+
+        [Fact]
+        public void ResultsPastTheMaximumStopAtTheMaximum()
+        {
+            using (var form = ShowForm())
+            {
+                var value = (NumericUpDown)form.Controls["textValue"];
+                var unrealUnits = (NumericUpDown)form.Controls["textUnrealUnits"];
+                value.Value = 10000;
+                ((Button)form.Controls["btnConvert"]).PerformClick();
+                Assert.Equal(524288m, unrealUnits.Value);
+                form.Controls["comboUnits"].Text = "Centimetres (cm)";
+                unrealUnits.Value = 300000;
+                ((Button)form.Controls["btnConvert"]).PerformClick();
+                Assert.Equal(524288m, value.Value);
             }
         }
 

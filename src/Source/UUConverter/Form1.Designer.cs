@@ -98,6 +98,7 @@ namespace UUConverter
             // 
             // textValue
             // 
+            this.textValue.DecimalPlaces = 3;
             this.textValue.Increment = new decimal(new int[] {
             5,
             0,
@@ -121,6 +122,7 @@ namespace UUConverter
             // 
             // textUnrealUnits
             // 
+            this.textUnrealUnits.DecimalPlaces = 3;
             this.textUnrealUnits.Increment = new decimal(new int[] {
             10,
             0,

@@ -23,6 +23,7 @@ namespace UUConverter
 
         private void btnConvert_Click(object sender, EventArgs e)
         {
+            int lastFocused = Module1.LastFocused; //Setting the other box below fires its ValueChanged.
 
             if (Module1.LastFocused == 0) //Original text box = value text box.
             {
@@ -33,7 +34,7 @@ namespace UUConverter
                 {
                     UUConverted = UV * 52.5; //52.5 units per metre.
                     decimal UUDecimal = new decimal(UUConverted);
-                    textUnrealUnits.Value = UUDecimal;
+                    textUnrealUnits.Value = Math.Min(UUDecimal, textUnrealUnits.Maximum);
                 }
                 else if (comboUnits.Text == "Centimetres (cm)")
                 {
@@ -45,13 +46,13 @@ namespace UUConverter
                 {
                     UUConverted = UV * 1.3; //1.3 units per inch.
                     decimal UUDecimal = new decimal(UUConverted);
-                    textUnrealUnits.Value = UUDecimal;
+                    textUnrealUnits.Value = Math.Min(UUDecimal, textUnrealUnits.Maximum);
                 }
                 else if (comboUnits.Text == "Feet (ft)")
                 {
                     UUConverted = UV * 16; //16 units per foot.
                     decimal UUDecimal = new decimal(UUConverted);
-                    textUnrealUnits.Value = UUDecimal;
+                    textUnrealUnits.Value = Math.Min(UUDecimal, textUnrealUnits.Maximum);
                 }
             }
             else //Original text box = unreal unit text box.
@@ -69,7 +70,7 @@ namespace UUConverter
                 {
                     UConverted = UU / 0.525;
                     decimal UUDecimal = new decimal(UConverted);
-                    textValue.Value = UUDecimal;
+                    textValue.Value = Math.Min(UUDecimal, textValue.Maximum);
                 }
                 else if (comboUnits.Text == "Inches (in)")
                 {
@@ -84,6 +85,7 @@ namespace UUConverter
                     textValue.Value = UUDecimal;
                 }
             }
+            Module1.LastFocused = lastFocused;
         }
 	}
 }
