@@ -63,26 +63,26 @@ namespace UUConverter
                 if (comboUnits.Text == "Metres (m)")
                 {
                     UConverted = UU / 52.5;
-                    decimal UUDecimal = new decimal(UConverted);
-                    textValue.Value = UUDecimal;
+                    decimal UDecimal = new decimal(UConverted);
+                    textValue.Value = UDecimal;
                 }
                 else if (comboUnits.Text == "Centimetres (cm)")
                 {
                     UConverted = UU / 0.525;
-                    decimal UUDecimal = new decimal(UConverted);
-                    textValue.Value = Math.Min(UUDecimal, textValue.Maximum);
+                    decimal UDecimal = new decimal(UConverted);
+                    textValue.Value = Math.Min(UDecimal, textValue.Maximum);
                 }
                 else if (comboUnits.Text == "Inches (in)")
                 {
                     UConverted = UU / 1.3;
-                    decimal UUDecimal = new decimal(UConverted);
-                    textValue.Value = UUDecimal;
+                    decimal UDecimal = new decimal(UConverted);
+                    textValue.Value = UDecimal;
                 }
                 else if (comboUnits.Text == "Feet (ft)")
                 {
                     UConverted = UU / 16;
-                    decimal UUDecimal = new decimal(UConverted);
-                    textValue.Value = UUDecimal;
+                    decimal UDecimal = new decimal(UConverted);
+                    textValue.Value = UDecimal;
                 }
             }
             Module1.LastFocused = lastFocused;
