@@ -1,4 +1,3 @@
-using UUConverter;
 using System;
 using System.Windows.Forms;
 
